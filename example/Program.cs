@@ -2,12 +2,23 @@
 using System;
 using UnityEngine;
 
-int frames = args.Length > 0 ? int.Parse(args[0]) : 100;
-GameObject gameObject = new GameObject();
-AudioReverbZone zone = gameObject.AddComponent<AudioReverbZone>();
-gameObject.AddComponent<reverbAnimator>();
-gameObject.SendMessage("Start");
-for (int frame = 0; frame < frames; frame++)
-    gameObject.SendMessage("Update");
-foreach (var field in typeof(AudioReverbZone).GetFields())
-    Console.WriteLine($"{field.Name} {field.GetValue(zone)}");
+public static class Program
+{
+    public static AudioReverbZone Run(int frames)
+    {
+        GameObject gameObject = new GameObject();
+        AudioReverbZone zone = gameObject.AddComponent<AudioReverbZone>();
+        gameObject.AddComponent<reverbAnimator>();
+        gameObject.SendMessage("Start");
+        for (int frame = 0; frame < frames; frame++)
+            gameObject.SendMessage("Update");
+        return zone;
+    }
+
+    static void Main(string[] args)
+    {
+        AudioReverbZone zone = Run(args.Length > 0 ? int.Parse(args[0]) : 100);
+        foreach (var field in typeof(AudioReverbZone).GetFields())
+            Console.WriteLine($"{field.Name} {field.GetValue(zone)}");
+    }
+}

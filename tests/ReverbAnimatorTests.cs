@@ -3,21 +3,10 @@ using Xunit;
 
 public class ReverbAnimatorTests
 {
-    static AudioReverbZone Run(int frames)
-    {
-        GameObject gameObject = new GameObject();
-        AudioReverbZone zone = gameObject.AddComponent<AudioReverbZone>();
-        gameObject.AddComponent<reverbAnimator>();
-        gameObject.SendMessage("Start");
-        for (int frame = 0; frame < frames; frame++)
-            gameObject.SendMessage("Update");
-        return zone;
-    }
-
     [Fact]
     public void StartTurnsOnTheZone()
     {
-        AudioReverbZone zone = Run(0);
+        AudioReverbZone zone = Program.Run(0);
         Assert.True(zone.enabled);
         Assert.Equal(AudioReverbPreset.User, zone.reverbPreset);
         Assert.Equal(10000f, zone.minDistance);
@@ -27,7 +16,7 @@ public class ReverbAnimatorTests
     [Fact]
     public void UpdateSweepsAndHolds()
     {
-        AudioReverbZone zone = Run(4001);
+        AudioReverbZone zone = Program.Run(4001);
         Assert.Equal(0.341f, zone.decayHFRatio, 0.01f);
         Assert.Equal(19.885f, zone.decayTime, 0.01f);
         Assert.Equal(1999, zone.reverb);
